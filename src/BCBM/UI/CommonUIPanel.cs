@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace BCBM.UI
+{
+    /// <summary>
+    /// Base class of the game's UI panels.
+    /// </summary>
+    public class CommonUIPanel : MonoBehaviour
+    {
+    }
+}
