@@ -1,5 +1,5 @@
 #:project ../src/BCBM.csproj
-// The start: plays the engine's part, creating each of the game's components as a loaded scene
+// Plays the engine's part, creating each of the game's components as a loaded scene
 // would, and printing its full type name.
 using System;
 using BCBM.UI;

@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// One test a job of the game's scripts and the numbering rules they rest on.
+/// Tests of the game's scripts and the numbering rules they rest on.
 /// </summary>
 public class GameTests
 {
